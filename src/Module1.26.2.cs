@@ -1,0 +1,27 @@
+using System;
+using V8Interop;
+using JavaScriptEngine;
+using Ralvelia.WFCBom;
+using WFUtlObjLib;
+using ie8.mshtml;
+using mozilla;
+internal unsafe partial class Module1
+{
+    /// <summary>
+    /// Resolves the script object through the GCHandle at byte offset 20. i must be non-null.
+    /// </summary>
+    internal static IJavaScriptObject GetNextIdElementObject ( IHTMLNextIdElement* i )
+    {
+        IntPtr handle = new IntPtr( *( (int*) ( ( (byte*) i ) + 20 ) ) );
+        System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle) handle;
+        return (IJavaScriptObject) gch.Target;
+    }
+
+    /// <summary>
+    /// Writes to n are dropped, and a warning is logged.
+    /// </summary>
+    internal static void NextIdElementNSetter ( PropertyName property, PropertyValue value, AccessorInfo* info )
+    {
+        V8Logger.Instance().LogMsg( LogLevel.Warning, "IHTMLNextIdElement", "Undefined n setter" );
+    }
+}
