@@ -21,12 +21,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Clears the slot by zeroing its first int and returns the same pointer so the call can be
+	/// Clears the slot by zeroing its pointer and returns the same pointer so the call can be
 	/// chained. Nothing the slot held is released.
 	/// </summary>
 	internal unsafe static LocalSlot* ResetSlot(LocalSlot* i)
 	{
-		*(int*)i = 0;
+		*(void**)i = null;
 		return i;
 	}
 
@@ -73,14 +73,14 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Tears down a script context. The registry pointer sits 4 bytes in and the engine object
-	/// handle at offset 0. Bit 0 of r decides whether the memory of i itself is also deleted. With
+	/// Tears down a script context. The registry pointer sits one pointer in and the engine
+	/// object handle at offset 0. Bit 0 of r decides whether the memory of i itself is also deleted. With
 	/// the bit clear, the fields are released but the block stays for its owner to free. i is
 	/// returned either way, so after a delete the caller must not dereference it.
 	/// </summary>
 	internal unsafe static void* ReleaseScriptContext(ScriptContext* i, uint r)
 	{
-		HolderRegistry* ptr = *(HolderRegistry**)((ulong)i + 4UL);
+		HolderRegistry* ptr = *(HolderRegistry**)((ulong)i + (ulong)IntPtr.Size);
 
 		// A null registry means none was ever attached, so both the cleanup and the delete are
 		// skipped rather than run on a null pointer.
@@ -197,7 +197,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static ObjectHandle* ResetObjectHandle(ObjectHandle* i)
 	{
-		*(int*)i = 0;
+		*(void**)i = null;
 		return i;
 	}
 
@@ -264,7 +264,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void DisposeScriptContext(ScriptContext* i)
 	{
-		HolderRegistry* ptr = *(HolderRegistry**)((ulong)i + 4UL);
+		HolderRegistry* ptr = *(HolderRegistry**)((ulong)i + (ulong)IntPtr.Size);
 		bool flag = ptr != null;
 
 		if (flag)
@@ -306,12 +306,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// A zero first int marks a script handle with nothing in it. ReadScript is only meaningful
+	/// A null pointer marks a script handle with nothing in it. ReadScript is only meaningful
 	/// when this returns false.
 	/// </summary>
 	internal unsafe static bool IsScriptEmpty(ScriptHandle* i)
 	{
-		return *(int*)i == 0;
+		return *(void**)i == null;
 	}
 
 	internal unsafe static Script* ReadScript(ScriptHandle* i)
@@ -320,12 +320,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// A zero first int marks an empty message handle, so ReadMessage should only follow a false
+	/// A null pointer marks an empty message handle, so ReadMessage should only follow a false
 	/// result here.
 	/// </summary>
 	internal unsafe static bool IsMessageEmpty(MessageHandle* i)
 	{
-		return *(int*)i == 0;
+		return *(void**)i == null;
 	}
 
 	internal unsafe static Message* ReadMessage(MessageHandle* i)
@@ -339,7 +339,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static ContextHandle* ResetContextHandle(ContextHandle* i)
 	{
-		*(int*)i = 0;
+		*(void**)i = null;
 		return i;
 	}
 
@@ -365,16 +365,16 @@ internal partial class Module1
 
 	internal unsafe static ContextRef* ResetContextRef(ContextRef* i)
 	{
-		*(int*)i = 0;
+		*(void**)i = null;
 		return i;
 	}
 
 	/// <summary>
-	/// A zero first int means no context is held. ResetContextRef produces exactly this state.
+	/// A null pointer means no context is held. ResetContextRef produces exactly this state.
 	/// </summary>
 	internal unsafe static bool IsContextEmpty(ContextRef* i)
 	{
-		return *(int*)i == 0;
+		return *(void**)i == null;
 	}
 
 	internal unsafe static Function* ReadFunction(FunctionRef* i)
@@ -462,7 +462,7 @@ internal partial class Module1
 
 	internal unsafe static FunctionTemplateRef* ResetTemplateRef(FunctionTemplateRef* i)
 	{
-		*(int*)i = 0;
+		*(void**)i = null;
 		return i;
 	}
 

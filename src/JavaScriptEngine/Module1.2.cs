@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using V8Interop;
 using Ralvelia.WFCBom;
 
-namespace JavaScriptEngine
-{
     partial class Module1
     {
         /// <summary>
@@ -24,4 +22,3 @@ namespace JavaScriptEngine
             return (IJavaScriptObject)javaScriptObjectHandle.Target;
         }
     }
-}

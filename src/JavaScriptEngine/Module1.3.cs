@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using V8Interop;
 using Ralvelia.WFCBom;
 
-namespace JavaScriptEngine
-{
     partial class Module1
     {
         /// <summary>
@@ -722,4 +720,3 @@ namespace JavaScriptEngine
                 "HTMLMapElement", "Undefined onfocusout setter");
         }
     }
-}

@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using V8Interop;
 using Ralvelia.WFCBom;
 
-namespace JavaScriptEngine
-{
     partial class Module1
     {
         /// <summary>
@@ -303,4 +301,3 @@ namespace JavaScriptEngine
                 "HTMLMarqueeElement", "Undefined onerrorupdate setter");
         }
     }
-}

@@ -8,8 +8,6 @@ using JavaScriptEngine;
 
 using ie8.mshtml;
 
-namespace JavaScriptEngine
-{
     unsafe partial class Module1
     {
         /// <summary>
@@ -273,10 +271,9 @@ namespace JavaScriptEngine
 		internal static IJavaScriptObject GetPopupJsObject(HTMLPopup* i)
 		{
 			// Reads the 4-byte slot at byte offset 56 of the native popup record and treats it as
-			// a GCHandle to the script object. The address is computed in int arithmetic, so this
-			// assumes a 32-bit process where a pointer fits in an int. The offset must match the
+			// a GCHandle to the script object. The offset must match the
 			// native HTMLPopup layout; if the layout changes, this reads an unrelated field.
-			IntPtr m = new System.IntPtr(*(int*)((int)i + 56));
+			IntPtr m = new System.IntPtr(*(int*)((nint)i + 56));
 			// The explicit conversion turns the raw value back into a GCHandle. A zero value fails
 			// here with InvalidOperationException, so the handle must already be stored before any
 			// script callback can reach this lookup.
@@ -295,7 +292,7 @@ namespace JavaScriptEngine
 		{
 			// For rect records the handle slot is at byte offset 28, read as a 4-byte int. This
 			// assumes a 32-bit pointer size and the native HTMLRect layout.
-			IntPtr m = new System.IntPtr(*(int*)((int)i + 28));
+			IntPtr m = new System.IntPtr(*(int*)((nint)i + 28));
 			// A zero slot throws InvalidOperationException, so the handle must be written into the
 			// record before the record is handed to script.
 			System.Runtime.InteropServices.GCHandle s = (System.Runtime.InteropServices.GCHandle)m;
@@ -313,7 +310,7 @@ namespace JavaScriptEngine
 			// Render-style records also keep the handle at byte offset 28. The offset matches the
 			// rect record's only by layout, so each record type's offset must be checked on its
 			// own when the native layout changes.
-			IntPtr m = new System.IntPtr(*(int*)((int)i + 28));
+			IntPtr m = new System.IntPtr(*(int*)((nint)i + 28));
 			// Fails with InvalidOperationException when the slot still holds zero.
 			System.Runtime.InteropServices.GCHandle s = (System.Runtime.InteropServices.GCHandle)m;
 			// Null target gives null, and a foreign target type throws InvalidCastException.
@@ -382,7 +379,7 @@ namespace JavaScriptEngine
 			// The handle is read from byte offset 392 as a 4-byte int. This assumes a 32-bit
 			// process and the native HTMLRichtextElement layout. Any field added before this slot
 			// in the native record shifts the offset.
-			IntPtr m = new System.IntPtr(*(int*)((int)i + 392));
+			IntPtr m = new System.IntPtr(*(int*)((nint)i + 392));
 			// A zero slot throws here, so the element must be fully bound to its script object
 			// before this lookup runs.
 			System.Runtime.InteropServices.GCHandle s = (System.Runtime.InteropServices.GCHandle)m;
@@ -682,4 +679,3 @@ namespace JavaScriptEngine
         }
 
     }
-}

@@ -2,8 +2,6 @@ using JavaScriptEngine;
 using V8Interop;
 using Ralvelia.WFCBom;
 
-namespace JavaScriptEngine
-{
     partial class Module1
     {
         /// <summary>
@@ -252,4 +250,3 @@ namespace JavaScriptEngine
                 "HTMLListElement", "Undefined compact setter");
         }
     }
-}

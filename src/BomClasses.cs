@@ -1,0 +1,5 @@
+namespace Ralvelia.WFCBom
+{
+    public class CWFHtmlExternal : IJavaScriptObject { }
+    public class XPathResult : IJavaScriptObject { }
+}
