@@ -15,6 +15,18 @@ namespace Ralvelia.WFCBom
     {
     }
 
+    public interface IXmlNode
+    {
+    }
+
+    public interface IAccessibilityJavaScriptProxy : IJavaScriptObject
+    {
+    }
+
+    public interface IXPathNSResolver : IJavaScriptObject
+    {
+    }
+
     public class CWFXHtmlBrowser : IJavaScriptObject
     {
         public IScriptContext V8 { get; set; }

@@ -4,7 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using V8Interop;
 using ie8.mshtml;
-using ScanTypes;
 
 #pragma warning disable 0108
 

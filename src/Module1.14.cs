@@ -7,7 +7,6 @@ using V8Interop;
 using Ralvelia.WFCBom;
 using JavaScriptEngine;
 using WFUtlObjLib;
-using ScanTypes;
 
 partial class Module1
 {

@@ -257,11 +257,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static IJavaScriptObject GetBGsoundScriptObject(HTMLBGsound* i)
     {
-        // The pointer is cast to int before the offset is added, so the arithmetic assumes a
-        // 32-bit process. Under 64-bit the address and the stored handle would both be cut to 32
-        // bits. The offset is tied to the HTMLBGsound layout and must move with any change to that
+        // The offset is tied to the HTMLBGsound layout and must move with any change to that
         // struct.
-        IntPtr intPtr = new IntPtr(*(int*)((int)i + 280));
+        IntPtr intPtr = new IntPtr(*(int*)((nint)i + 280));
         // The explicit IntPtr-to-GCHandle conversion throws InvalidOperationException when the
         // value is zero, so an element whose slot was never set fails here rather than returning
         // null.
@@ -608,13 +606,12 @@ internal partial class Module1
     /// <summary>
     /// Same lookup as GetBGsoundScriptObject, but for HTMLBlockElement, whose GCHandle slot is at
     /// byte offset 336. The offset is specific to this struct's layout and is not shared with the
-    /// other element types. The same 32-bit and live-handle rules apply.
+    /// other element types. The same live-handle rules apply.
     /// </summary>
     internal unsafe static IJavaScriptObject GetBlockElementScriptObject(HTMLBlockElement* i)
     {
-        // The int cast of the pointer limits this read to 32-bit addresses. A handle stored wider
-        // than 32 bits would be truncated.
-        IntPtr intPtr = new IntPtr(*(int*)((int)i + 336));
+        // A handle stored wider than 32 bits would be truncated.
+        IntPtr intPtr = new IntPtr(*(int*)((nint)i + 336));
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
         // Returns null when a weak handle's target has been collected. The cast throws if the
         // stored object is not an IJavaScriptObject.

@@ -6,9 +6,7 @@ using JavaScriptEngine;
 
 using System.Runtime.InteropServices;
 
-using ie;
 using ie8.mshtml;
-using ie8.mshtml.jscript;
 
 
 partial class Module1

@@ -1,12 +1,5 @@
 internal partial class Module1 {
     /// <summary>
-    /// Every setter in this class logs at this one level, so changing it changes the severity of
-    /// all the unsupported-setter messages together. The numeric value is cast straight into the
-    /// enum, so it must stay a defined member of PridaVo.LogLevel.
-    /// </summary>
-    private const PridaVo.LogLevel UndefinedSetterLogLevel = (PridaVo.LogLevel)1;
-
-    /// <summary>
     /// These setters are V8 accessor callbacks for HTMLEmbed properties that have no setter
     /// behaviour. All three parameters are ignored and the assigned value is discarded. The script
     /// keeps running with no exception, and later reads of the property are not affected by the
@@ -129,7 +122,7 @@ internal partial class Module1 {
     /// this runs. Nothing here checks the element pointer, so a null or dangling element reads
     /// arbitrary memory.
     /// </summary>
-    internal static unsafe Ralvelia.ValsaZa.IJavaScriptObject GetFieldSetScriptObject(ie8.mshtml.HTMLFieldSetElement* element) {
+    internal static unsafe Ralvelia.WFCBom.IJavaScriptObject GetFieldSetScriptObject(ie8.mshtml.HTMLFieldSetElement* element) {
         // Reads exactly four bytes at byte offset 364 and widens them to an IntPtr. The offset is
         // tied to the native layout of HTMLFieldSetElement, and the four-byte read is tied to the
         // width of the handle that was stored there. If either changes, this reads the wrong
@@ -141,7 +134,7 @@ internal partial class Module1 {
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePointer;
         // A weak handle whose target has been collected yields null, and the cast passes that null
         // on to the caller. A target of any other type throws InvalidCastException.
-        return (Ralvelia.ValsaZa.IJavaScriptObject)handle.Target;
+        return (Ralvelia.WFCBom.IJavaScriptObject)handle.Target;
     }
     /// <summary>
     /// These setters are V8 accessor callbacks for HTMLFieldSetElement properties. Each one only

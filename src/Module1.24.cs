@@ -11,12 +11,6 @@ using JavaScriptEngine;
 unsafe partial class Module1
 {
         /// <summary>
-        /// Every setter in this file logs at this one level, so changing it changes how all of
-        /// their notices are filtered at once.
-        /// </summary>
-        private const LogLevel UndefinedSetterLogLevel = (LogLevel)1;
-
-        /// <summary>
         /// Font setters: each ignores the property name, the value and the accessor info, so a
         /// script assignment leaves the native font element as it was and only leaves a log line.
         /// The call returns normally, so the script keeps running.

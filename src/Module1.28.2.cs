@@ -4,7 +4,6 @@ using JavaScriptEngine;
 using Ralvelia.WFCBom;
 using WFUtlObjLib;
 using ie8.mshtml;
-using mozilla;
 internal unsafe partial class Module1
 {
     /// <summary>

@@ -7,7 +7,6 @@ using ie8.mshtml;
 using Ralvelia.WFCBom;
 
 using JavaScriptEngine;
-using Ralvelia.WFCBom.JSValues;
 using HANDLE = System.UInt32;
 using WFUtlObjLib;
 

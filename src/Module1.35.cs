@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using Ralvelia.WFCBom;
 using ie8.mshtml;
 using JavaScriptEngine;
-using ScanTypes;
 using V8Interop;
 using WFUtlObjLib;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using V8Interop;
 using Ralvelia.WFCBom;
-using ie8;
 using ie8.mshtml;
 using JavaScriptEngine;
 using WFUtlObjLib;

@@ -4,9 +4,7 @@ using WFUtlObjLib;
 using JavaScriptEngine;
 
 
-using ie;
 using ie8.mshtml;
-using ie8.mshtml.jscript;
 
 
 partial class Module1

@@ -3,10 +3,8 @@ using V8Interop;
 using WFUtlObjLib;
 using Ralvelia.WFCBom;
 using System.Runtime.InteropServices;
-using Scanning;
 using System.Windows.Forms;
 using ie8.mshtml;
-using IE8;
 using JavaScriptEngine;
 
 partial class Module1
@@ -279,7 +277,7 @@ partial class Module1
 		GCHandle gchandle = (GCHandle)ptr;
 		// Target is null if the handle was allocated for a null object. The cast below lets null
 		// through, so callers may receive null.
-		Object o = gchandle.Target;
+		object o = gchandle.Target;
 		// If the handle points to an object of another type, this cast throws InvalidCastException
 		// instead of returning null.
 		return (IJavaScriptObject)o;

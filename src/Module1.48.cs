@@ -3,9 +3,8 @@ using System.Runtime.InteropServices;
 using ie8.mshtml;
 using JavaScriptEngine;
 using V8Interop;
-using Ralvelia;
-using Ralvelia.ValsaZa;
-using PridaVo;
+using Ralvelia.WFCBom;
+using WFUtlObjLib;
 
 internal unsafe partial class Module1
 {

@@ -1,9 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 
-using Ralvelia.ValsaZa;
-using PridaVo;
-using Ralvelia.Scan.Types;
+using Ralvelia.WFCBom;
+using WFUtlObjLib;
 using V8Interop;
 using ie8.mshtml;
 using JavaScriptEngine;

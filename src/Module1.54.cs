@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using V8Interop;
 using WFUtlObjLib;
-using ScanTypes;
 using JavaScriptEngine;
 using Ralvelia.WFCBom;
 

@@ -3,7 +3,6 @@ using V8Interop;
 using System.Runtime.InteropServices;
 using JavaScriptEngine;
 using Microsoft.VisualC;
-using ie8;
 using WFUtlObjLib;
 using Ralvelia.WFCBom;
 

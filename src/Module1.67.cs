@@ -333,6 +333,7 @@ unsafe partial class Module1
     {
         V8Logger.Instance().LogMsg(LogLevel.LOG_LEVEL_WARNING, "IHTMLInputElement", "Undefined readOnly setter");
     }
+#if false // repeats Module1.7.cs: InputIndeterminateSetter and InputDefaultCheckedSetter are built there
     /// <summary>
     /// Indeterminate setter for IHTMLInputElement. It logs and discards the value.
     /// </summary>
@@ -348,6 +349,7 @@ unsafe partial class Module1
     {
         V8Logger.Instance().LogMsg(LogLevel.LOG_LEVEL_WARNING, "IHTMLInputElement", "Undefined defaultChecked setter");
     }
+#endif
     internal static unsafe void InputCheckedSetter(PropertyName property, PropertyValue value, AccessorInfo* info)
     {
         V8Logger.Instance().LogMsg(LogLevel.LOG_LEVEL_WARNING, "IHTMLInputElement", "Undefined checked setter");

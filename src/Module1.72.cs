@@ -7,12 +7,6 @@ using WFUtlObjLib;
 partial class Module1
 {
     /// <summary>
-    /// Every unsupported-setter message uses this one level, so they can all be raised, lowered or
-    /// filtered together by changing it here.
-    /// </summary>
-    private const LogLevel UndefinedSetterLogLevel = (LogLevel)1;
-
-    /// <summary>
     /// Each Style*Setter below has the accessor setter signature so it can be registered for its
     /// property. It ignores the property name, value and accessor info and only logs. Assigning the
     /// property from a script therefore changes nothing in the document model and throws nothing

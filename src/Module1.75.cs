@@ -10,7 +10,6 @@ using w3c.stylesheets;
 
 using JavaScriptEngine;
 
-using ScanTypes;
 
 internal partial class Module1
 {
