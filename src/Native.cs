@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using V8Interop;
 
@@ -19,14 +20,68 @@ internal unsafe struct HolderRegistry
     internal ObjectTemplate** Templates;
 }
 
+internal struct SetterRow
+{
+    internal readonly string Category;
+    internal readonly string Property;
+    internal readonly AccessorSetter Setter;
+
+    internal SetterRow(string category, string property, AccessorSetter setter)
+    {
+        Category = category;
+        Property = property;
+        Setter = setter;
+    }
+}
+
 internal partial class Module1
 {
+    static Dictionary<string, int> templateIndex;
+
+    /// <summary>Each log category's index among the registry's templates, in the table's order.</summary>
+    static Dictionary<string, int> TemplateIndex
+    {
+        get { return templateIndex ?? (templateIndex = IndexCategories()); }
+    }
+
+    static Dictionary<string, int> IndexCategories()
+    {
+        Dictionary<string, int> index = new Dictionary<string, int>();
+        foreach (SetterRow row in SetterTable)
+        {
+            if (!index.ContainsKey(row.Category))
+            {
+                index.Add(row.Category, index.Count);
+            }
+        }
+        return index;
+    }
+
+    /// <summary>
+    /// One object template per log category, each setter registered under its property; where
+    /// two rows name the same property, the later one is registered.
+    /// </summary>
     internal unsafe static HolderRegistry* NewHolderRegistry()
     {
         HolderRegistry* registry = (HolderRegistry*)Marshal.AllocHGlobal(sizeof(HolderRegistry));
-        registry->Count = 0;
-        registry->Templates = null;
+        registry->Count = TemplateIndex.Count;
+        registry->Templates = (ObjectTemplate**)Marshal.AllocHGlobal(IntPtr.Size * registry->Count);
+        for (int n = 0; n < registry->Count; n++)
+        {
+            registry->Templates[n] = ObjectTemplate.New();
+        }
+        foreach (SetterRow row in SetterTable)
+        {
+            registry->Templates[TemplateIndex[row.Category]]->SetAccessor(row.Property, row.Setter);
+        }
         return registry;
+    }
+
+    /// <summary>The template of a log category's DOM type, or null for a category no setter names.</summary>
+    internal unsafe static ObjectTemplate* FindTemplate(HolderRegistry* registry, string category)
+    {
+        int n;
+        return TemplateIndex.TryGetValue(category, out n) ? registry->Templates[n] : null;
     }
 
     /// <summary>Releases the registry's templates and their table; the block itself stays.</summary>

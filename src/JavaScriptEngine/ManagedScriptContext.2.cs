@@ -5,7 +5,7 @@ using Ralvelia.WFCBom;
 
 namespace JavaScriptEngine
 {
-    public partial class ManagedScriptContext
+    public partial class ManagedScriptContext : IDisposable
     {
         /// <summary>
         /// Creates the native context for the browser's scripts and becomes the browser's engine;
@@ -38,6 +38,12 @@ namespace JavaScriptEngine
         internal unsafe Context* NativeContext
         {
             get { return (Context*)_scriptContext->Context; }
+        }
+
+        /// <summary>The templates of the DOM types, for the host that makes the page's objects.</summary>
+        internal unsafe HolderRegistry* Registry
+        {
+            get { return _scriptContext->Registry; }
         }
 
         private unsafe void ReleaseNativeContext()
