@@ -9,7 +9,8 @@ namespace JavaScriptEngine.Tests
 {
     public unsafe class ScriptContextTests
     {
-        static string Logged(Action action)
+        /// <summary>What the action writes to the console.</summary>
+        internal static string Logged(Action action)
         {
             TextWriter console = Console.Out;
             StringWriter captured = new StringWriter();
@@ -22,7 +23,7 @@ namespace JavaScriptEngine.Tests
             {
                 Console.SetOut(console);
             }
-            return captured.ToString();
+            return captured.ToString().Replace("\r", "");
         }
 
         [Fact]
@@ -47,7 +48,7 @@ namespace JavaScriptEngine.Tests
                 context.NativeContext->Exit();
                 Assert.Equal("WARNING\tHTMLDocument\tUndefined title setter\n"
                     + "INFO\tHTMLDocument\ttitle\n"
-                    + "INFO\tHTMLDocument\tcreateElement (div, 3)\n", lines.Replace("\r", ""));
+                    + "INFO\tHTMLDocument\tcreateElement (div, 3)\n", lines);
 
                 Assert.False(context.ScriptRunning);
                 Assert.Equal("", Logged(log));

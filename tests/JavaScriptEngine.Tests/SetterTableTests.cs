@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using Ralvelia.WFCBom;
@@ -10,22 +9,6 @@ namespace JavaScriptEngine.Tests
 {
     public unsafe class SetterTableTests
     {
-        static string Logged(Action action)
-        {
-            TextWriter console = Console.Out;
-            StringWriter captured = new StringWriter();
-            Console.SetOut(captured);
-            try
-            {
-                action();
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            return captured.ToString().Replace("\r", "");
-        }
-
         [Fact]
         public void AssigningARegisteredPropertyLogsItsSetterWhileAScriptRuns()
         {
@@ -36,7 +19,7 @@ namespace JavaScriptEngine.Tests
                 V8Interop.Object* embed = Module1.FindTemplate(context.Registry, "HTMLEmbed")->NewInstance();
 
                 context.NativeContext->Enter();
-                string lines = Logged(() =>
+                string lines = ScriptContextTests.Logged(() =>
                 {
                     image->Set("onhelp", "showHelp()");
                     style->Set("azimuth", "left");
@@ -50,7 +33,7 @@ namespace JavaScriptEngine.Tests
                     + "INFO\tHTMLEmbed\tUndefined accessKey setter\n", lines);
                 Assert.Equal("kept", image->Get("customData"));
                 Assert.Null(image->Get("onhelp"));
-                Assert.Equal("", Logged(() => image->Set("onhelp", "late()")));
+                Assert.Equal("", ScriptContextTests.Logged(() => image->Set("onhelp", "late()")));
             }
         }
 
@@ -73,7 +56,7 @@ namespace JavaScriptEngine.Tests
                 context.NativeContext->Enter();
                 foreach (SetterRow row in Module1.SetterTable)
                 {
-                    string line = Logged(() => row.Setter(new PropertyName(), new PropertyValue(), null));
+                    string line = ScriptContextTests.Logged(() => row.Setter(new PropertyName(), new PropertyValue(), null));
                     Assert.EndsWith("\t" + row.Category + "\tUndefined " + row.Property + " setter\n", line);
                 }
                 context.NativeContext->Exit();
