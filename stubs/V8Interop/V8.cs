@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 namespace V8Interop
 {
-    public enum AccessType { ACCESS_GET, ACCESS_SET, ACCESS_HAS, ACCESS_DELETE, ACCESS_KEYS }
+    public enum AccessType { ACCESS_GET, ACCESS_SET }
 
     public delegate bool NamedSecurityCallback(ObjectRef host, PropertyValue key, AccessType type, PropertyValue data);
     public delegate bool IndexedSecurityCallback(ObjectRef host, uint index, AccessType type, PropertyValue data);
@@ -104,15 +104,10 @@ namespace V8Interop
 
         public Object* Global() { return (Object*)V8.NewHandle(Data.Global); }
 
+        /// <summary>Keeps a context entered; its context pointer is at offset 0.</summary>
         public struct Scope
         {
             Context* context;
-
-            public Scope(Context* context)
-            {
-                this.context = context;
-                context->Enter();
-            }
         }
     }
 
