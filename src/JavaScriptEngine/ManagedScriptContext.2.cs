@@ -31,7 +31,7 @@ namespace JavaScriptEngine
         /// <summary>True while a script runs in this context, that is, while it is entered.</summary>
         public unsafe bool ScriptRunning
         {
-            get { return _scriptContext != null && ((Context*)_scriptContext->Context)->IsEntered(); }
+            get { return _scriptContext != null && NativeContext->IsEntered(); }
         }
 
         /// <summary>The V8 context, for the host that runs scripts in it.</summary>
